@@ -1,0 +1,66 @@
+using UnityEngine;
+using UnityEngine.UI;
+using Firebase.Analytics;
+/// <summary>
+/// Tracks completed rounds under the PlayerPrefs key "numRoundsNeeded7", shows the count on two
+/// labels, and reports it to Firebase Analytics at start.
+/// </summary>
+public class GameOverStatus7 : MonoBehaviour
+{
+    public int numRoundsNeeded7;
+    public Text numRoundsNeededText7;
+    public Text numRoundsNeededText7dot1;
+    public GameObject EndHolder;
+
+    void Awake()
+    {
+        // Returns 0 when the key is absent. Both Text fields must be assigned, since both are
+        // written.
+        numRoundsNeeded7 = PlayerPrefs.GetInt("numRoundsNeeded7", 0);
+        SetnumRoundsNeededText();
+    }
+
+    void Start() 
+    {
+        //Analytics line added in to understand which levels are completed - 1st june 2021
+        int tempscore= PlayerPrefs.GetInt("numRoundsNeeded7", 0);
+        Parameter[] LevelPlayed = {
+
+            new Parameter(FirebaseAnalytics.ParameterLevel, tempscore)
+          };
+        // Runs once per scene load. The level parameter carries the saved round count, for example
+        // 3, not a level number.
+        FirebaseAnalytics.LogEvent(
+            FirebaseAnalytics.EventPostScore,
+            LevelPlayed
+          );
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+
+    }
+
+    void OnTriggerEnter(Collider Other)
+    {
+        if (Other.gameObject.CompareTag("RoundsNeeded"))
+        {
+            // Each entry by a "RoundsNeeded"-tagged collider adds one. This is saved at once but
+            // only reported on the next start.
+            numRoundsNeeded7++;
+            SetnumRoundsNeededText();
+            PlayerPrefs.SetInt("numRoundsNeeded7", numRoundsNeeded7);
+        }
+    }
+
+    void SetnumRoundsNeededText()
+    {
+        numRoundsNeededText7.text = "ROUNDS " + numRoundsNeeded7.ToString();
+        numRoundsNeededText7dot1.text = "ROUNDS " + numRoundsNeeded7.ToString();
+    }
+
+    void OnDestroy()
+    {
+    }
+}

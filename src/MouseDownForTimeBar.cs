@@ -1,0 +1,21 @@
+using UnityEngine;
+
+public class MouseDownForTimeBar : MonoBehaviour
+{
+    public GameObject ForTimeBar;
+
+    // Start is called before the first frame update
+    void Start()
+    {
+        if (Input.GetMouseButtonDown(0))
+        {
+            ForTimeBar.SetActive(true);
+        }
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+
+    }
+}
