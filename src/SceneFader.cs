@@ -1,0 +1,10 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class SceneFader : MonoBehaviour
+{
+	public void FadeTo(string scene)
+	{
+		SceneManager.LoadScene(scene);
+	}
+}

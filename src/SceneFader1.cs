@@ -1,0 +1,1 @@
+public class SceneFader1 : SceneFader { }
