@@ -55,8 +55,6 @@ public class BallController : MonoBehaviour
         }
 
 
-        numScore = 0;
-
         //Starts game upon first MouseClick and set Velocity + trigers gamemanagers StartGame() function
         if (!started && Input.GetMouseButtonDown(0))
         {

@@ -104,7 +104,7 @@ public class CatsAndRoundsManager01 : MonoBehaviour
     /// Loads the five saved life counts and refreshes their labels. GetInt with no default returns
     /// 0 for a missing key, so a new player starts every cat at 0 and sees "X0".
     /// </summary>
-    public void awake()
+    public void Awake()
 
     {
 
@@ -847,52 +847,6 @@ public class CatsAndRoundsManager01 : MonoBehaviour
 
 
 
-        // Example: a count of 3 here also gives cat 02 one life, on top of whatever earlier groups
-        // added.
-        if (numRoundsNeeded14 > 0 & numRoundsNeeded14 < 2)
-        {
-            numCat01Lives = numCat01Lives + 1;
-            Setnumcatslives01text();
-            PlayerPrefs.SetInt("numCat01Lives", numCat01Lives);
-
-        }
-        if (numRoundsNeeded14 > 1 & numRoundsNeeded14 < 4)
-        {
-            numCat02Lives = numCat02Lives + 1;
-            Setnumcatslives02text();
-            PlayerPrefs.SetInt("numCat02Lives", numCat02Lives);
-
-        }
-        if (numRoundsNeeded14 > 3 & numRoundsNeeded14 < 6)
-        {
-            numCat03Lives = numCat03Lives + 1;
-            Setnumcatslives03text();
-            PlayerPrefs.SetInt("numCat03Lives", numCat03Lives);
-
-        }
-        if (numRoundsNeeded14 > 5 & numRoundsNeeded14 < 8)
-        {
-            numCat04Lives = numCat04Lives + 1;
-            Setnumcatslives04text();
-            PlayerPrefs.SetInt("numCat04Lives", numCat04Lives);
-
-        }
-        if (numRoundsNeeded14 > 7 & numRoundsNeeded14 < 1000)
-        {
-            numCat05Lives = numCat05Lives + 1;
-            Setnumcatslives05text();
-            PlayerPrefs.SetInt("numCat05Lives", numCat05Lives);
-
-        }
-
-
-
-
- 
-
-
-
-
         // Example: a count of 999 is the largest that still earns a life, for cat 05.
         if (numRoundsNeeded15 > 0 & numRoundsNeeded15 < 2)
         {
@@ -1020,47 +974,6 @@ public class CatsAndRoundsManager01 : MonoBehaviour
 
 
 
-
-
-
-
-
-        // Example: a count of 1 gives cat 01 one life from this test group.
-        if (numRoundsNeeded18 > 0 & numRoundsNeeded18 < 2)
-        {
-            numCat01Lives = numCat01Lives + 1;
-            Setnumcatslives01text();
-            PlayerPrefs.SetInt("numCat01Lives", numCat01Lives);
-
-        }
-        if (numRoundsNeeded18 > 1 & numRoundsNeeded18 < 4)
-        {
-            numCat02Lives = numCat02Lives + 1;
-            Setnumcatslives02text();
-            PlayerPrefs.SetInt("numCat02Lives", numCat02Lives);
-
-        }
-        if (numRoundsNeeded18 > 3 & numRoundsNeeded18 < 6)
-        {
-            numCat03Lives = numCat03Lives + 1;
-            Setnumcatslives03text();
-            PlayerPrefs.SetInt("numCat03Lives", numCat03Lives);
-
-        }
-        if (numRoundsNeeded18 > 5 & numRoundsNeeded18 < 8)
-        {
-            numCat04Lives = numCat04Lives + 1;
-            Setnumcatslives04text();
-            PlayerPrefs.SetInt("numCat04Lives", numCat04Lives);
-
-        }
-        if (numRoundsNeeded18 > 7 & numRoundsNeeded18 < 1000)
-        {
-            numCat05Lives = numCat05Lives + 1;
-            Setnumcatslives05text();
-            PlayerPrefs.SetInt("numCat05Lives", numCat05Lives);
-
-        }
 
 
 

@@ -351,6 +351,12 @@ public class RoundsForAllLevel : MonoBehaviour
         }
         if(Other.gameObject.CompareTag("RoundsNeeded9"))
         {
+            numRoundsNeeded9 = numRoundsNeeded9 + 1;
+            SetnumRoundsNeeded9t();
+            PlayerPrefs.SetInt("numRoundsNeeded9", numRoundsNeeded9);
+        }
+        if(Other.gameObject.CompareTag("RoundsNeeded10"))
+        {
             numRoundsNeeded10 = numRoundsNeeded10 + 1;
             SetnumRoundsNeeded10t();
             PlayerPrefs.SetInt("numRoundsNeeded10", numRoundsNeeded10);

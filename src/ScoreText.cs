@@ -27,7 +27,8 @@ public class ScoreText : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		
+		numHighScore = PlayerPrefs.GetInt("numHighScore", 0);
+		EffectScore200();
 	}
 
     /// <summary>
@@ -35,8 +36,8 @@ public class ScoreText : MonoBehaviour {
     /// </summary>
     private void EffectScore200()
     {
-        // The threshold is 199, so a high score of 199 already shows Score200.
-        if (numHighScore >= 199)
+        // The threshold is 199, so a high score of 200 is the first to show Score200.
+        if (numHighScore > 199)
         {
             Score200.SetActive(true);
         }
