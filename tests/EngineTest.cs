@@ -49,6 +49,11 @@ public abstract class EngineTest
         return script;
     }
 
+    /// <summary>Spawn for a script named at run time.</summary>
+    protected static MonoBehaviour Spawn(string type) =>
+        (MonoBehaviour)typeof(EngineTest).GetMethod(nameof(Spawn), BindingFlags.NonPublic | BindingFlags.Static, new[] { typeof(Action<>).MakeGenericType(Type.MakeGenericMethodParameter(0)) })
+            .MakeGenericMethod(typeof(BallController).Assembly.GetType(type)).Invoke(null, new object[] { null });
+
     protected static void Wire(MonoBehaviour script)
     {
         foreach (FieldInfo field in script.GetType().GetFields())
