@@ -56,4 +56,47 @@ public class RoundTests : EngineTest
         Engine.Frame();
         Assert.True(Application.quitCalled);
     }
+
+    [Fact] public void BallControllerTakesADiamond() => TakeADiamond<BallController>();
+    [Fact] public void BallController10TakesADiamond() => TakeADiamond<BallController10>();
+    [Fact] public void BallController20TakesADiamond() => TakeADiamond<BallController20>();
+    [Fact] public void BallController30TakesADiamond() => TakeADiamond<BallController30>();
+
+    /// <summary>The particle spawns where the diamond was; the diamond goes at once, the particle 4 s later.</summary>
+    static void TakeADiamond<T>() where T : MonoBehaviour, new()
+    {
+        Level<T>();
+        var diamond = new GameObject("Diamond") { tag = "Diamond" };
+        diamond.transform.position = new Vector3(0f, 1.5f, 0.5f);
+        diamond.AddComponent<Collider>().isTrigger = true;
+        Engine.Frame();
+
+        Assert.True(diamond == null);
+        GameObject particle = GameObject.Find("Particle");
+        Assert.Equal(new Vector3(0f, 1.5f, 0.5f), particle.transform.position);
+        Frames(190);
+        Assert.NotNull(GameObject.Find("Particle"));
+        Frames(20);
+        Assert.Null(GameObject.Find("Particle"));
+        Assert.True(particle == null);
+    }
+
+    [Fact]
+    public void TheCameraKeepsItsStartingOffsetUntilTheRoundEnds()
+    {
+        Load("Level01");
+        Transform camera = Camera.main.transform, ball = Scenes.Ball.transform;
+        Tap();
+        Frames(99);
+        Tap();
+        Frames(50);
+        Assert.InRange(ball.position.x - camera.position.x, 0.9f, 1.05f);
+        Assert.InRange(ball.position.z - camera.position.z, 10f, 10.1f);
+
+        Frames(70);
+        Vector3 stopped = camera.position;
+        Frames(10);
+        Assert.Equal(stopped, camera.position);
+        Assert.True(ball.position.y < 0f);
+    }
 }
