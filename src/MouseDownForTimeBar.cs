@@ -7,15 +7,15 @@ public class MouseDownForTimeBar : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        if (Input.GetMouseButtonDown(0))
-        {
-            ForTimeBar.SetActive(true);
-        }
+
     }
 
     // Update is called once per frame
     void Update()
     {
-
+        if (Input.GetMouseButtonDown(0))
+        {
+            ForTimeBar.SetActive(true);
+        }
     }
 }

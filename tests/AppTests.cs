@@ -126,14 +126,12 @@ public class AppTests : EngineTest
     }
 
     [Fact]
-    public void TheTimeBarShowsOnlyForATapOnItsFirstFrame()
+    public void TheTimeBarShowsOnATapAfterItsFirstFrame()
     {
-        var tapped = Spawn<MouseDownForTimeBar>();
+        var bar = Spawn<MouseDownForTimeBar>();
+        Frames(2);
+        Assert.False(bar.ForTimeBar.activeSelf);
         Tap();
-        var late = Spawn<MouseDownForTimeBar>();
-        Engine.Frame();
-        Tap();
-        Assert.True(tapped.ForTimeBar.activeSelf);
-        Assert.False(late.ForTimeBar.activeSelf);
+        Assert.True(bar.ForTimeBar.activeSelf);
     }
 }
