@@ -215,131 +215,131 @@ public class BallController : MonoBehaviour
 
         }
 
-        // Each ProgressNN tag adds its fixed amount to the running progress. Progress01 leaves it
-        // unchanged, and Progress02 turns 1.0 into 1.552.
+        // Each ProgressNN tag sets the progress to its checkpoint's share of the path. Progress01
+        // leaves it unchanged, and Progress02 sets it to 0.552.
         if (col.gameObject.tag == "Progress01")
         {
             numprogress = numprogress;
         }
         if (col.gameObject.tag == "Progress02")
         {
-            numprogress = numprogress+ 0.552f;
+            numprogress = 0.552f;
         }
         if (col.gameObject.tag == "Progress03")
         {
-            numprogress = numprogress + 1.932f;
+            numprogress = 1.932f;
         }
         if (col.gameObject.tag == "Progress04")
         {
-            numprogress = numprogress + 3.68f;
+            numprogress = 3.68f;
         }
         if (col.gameObject.tag == "Progress05")
         {
-            numprogress = numprogress + 8.096f;
+            numprogress = 8.096f;
         }
         if (col.gameObject.tag == "Progress06")
         {
-            numprogress = numprogress + 9.338f;
+            numprogress = 9.338f;
         }
         if (col.gameObject.tag == "Progress07")
         {
-            numprogress = numprogress + 13.432f;
+            numprogress = 13.432f;
         }
         if (col.gameObject.tag == "Progress08")
         {
-            numprogress = numprogress + 16.146f;
+            numprogress = 16.146f;
         }
         if (col.gameObject.tag == "Progress09")
         {
-            numprogress = numprogress + 20.378f;
+            numprogress = 20.378f;
         }
         if (col.gameObject.tag == "Progress09")
         {
-            numprogress = numprogress + 24.564f;
+            numprogress = 24.564f;
         }
         if (col.gameObject.tag == "Progress10")
         {
-            numprogress = numprogress+ 28.29f;
+            numprogress = 28.29f;
         }
         if (col.gameObject.tag == "Progress11")
         {
-            numprogress = numprogress + 29.992f;
+            numprogress = 29.992f;
         }
         if (col.gameObject.tag == "Progress12")
         {
-            numprogress = numprogress + 32.43f;
+            numprogress = 32.43f;
         }
         if (col.gameObject.tag == "Progress13")
         {
-            numprogress = numprogress +34.316f;
+            numprogress = 34.316f;
         }
         if (col.gameObject.tag == "Progress14")
         {
-            numprogress = numprogress + 37.582f;
+            numprogress = 37.582f;
         }
         if (col.gameObject.tag == "Progress15")
         {
-            numprogress = numprogress + 43.24f;
+            numprogress = 43.24f;
         }
         if (col.gameObject.tag == "Progress16")
         {
-            numprogress = numprogress + 46.138f;
+            numprogress = 46.138f;
         }
         if (col.gameObject.tag == "Progress17")
         {
-            numprogress = numprogress+ 48.576f;
+            numprogress = 48.576f;
         }
         if (col.gameObject.tag == "Progress18")
         {
-            numprogress = numprogress + 51.382f;
+            numprogress = 51.382f;
         }
         if (col.gameObject.tag == "Progress19")
         {
-            numprogress = numprogress + 54.28f;
+            numprogress = 54.28f;
         }
         if (col.gameObject.tag == "Progress20")
         {
-            numprogress = numprogress + 58.374f;
+            numprogress = 58.374f;
         }
         if (col.gameObject.tag == "Progress21")
         {
-            numprogress = numprogress + 61.318f;
+            numprogress = 61.318f;
         }
         if (col.gameObject.tag == "Progress22")
         {
-            numprogress = numprogress + 63.756f;
+            numprogress = 63.756f;
         }
         if (col.gameObject.tag == "Progress23")
         {
-            numprogress = numprogress + 67.482f;
+            numprogress = 67.482f;
         }
         if (col.gameObject.tag == "Progress24")
         {
-            numprogress = numprogress + 72.864f;
+            numprogress = 72.864f;
         }
         if (col.gameObject.tag == "Progress25")
         {
-            numprogress = numprogress + 76.774f;
+            numprogress = 76.774f;
         }
         if (col.gameObject.tag == "Progress26")
         {
-            numprogress = numprogress + 80.454f;
+            numprogress = 80.454f;
         }
         if (col.gameObject.tag == "Progress27")
         {
-            numprogress =numprogress+ 89.47f;
+            numprogress = 89.47f;
         }
         if (col.gameObject.tag == "Progress28")
         {
-            numprogress = numprogress + 93.334f;
+            numprogress = 93.334f;
         }
         if (col.gameObject.tag == "Progress29")
         {
-            numprogress = numprogress +96.14f;
+            numprogress = 96.14f;
         }
         if (col.gameObject.tag == "Progress30")
         {
-            numprogress = numprogress +98.16f;
+            numprogress = 98.16f;
         }
 
     }

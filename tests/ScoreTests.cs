@@ -20,7 +20,7 @@ public class ScoreTests : EngineTest
     }
 
     [Fact]
-    public void ProgressTagsAddTheirOwnAmounts()
+    public void ProgressTagsSetTheProgressToTheirCheckpoint()
     {
         Load("Level01");
         Engine.Frame();
@@ -29,9 +29,9 @@ public class ScoreTests : EngineTest
         Touch(Scenes.Ball, "Progress01");
         Assert.Equal(1f, ball.numprogress);
         Touch(Scenes.Ball, "Progress02");
-        Assert.Equal(1.552f, ball.numprogress, 3);
+        Assert.Equal(0.552f, ball.numprogress, 3);
         Touch(Scenes.Ball, "Progress30");
-        Assert.Equal(99.712f, ball.numprogress, 3);
+        Assert.Equal(98.16f, ball.numprogress, 3);
     }
 
     [Fact]
