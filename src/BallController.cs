@@ -190,7 +190,7 @@ public class BallController : MonoBehaviour
            // Each score trigger adds 0.046 progress points, so 10 triggers add 0.46%.
            numprogress += 0.046f;
             SetScoreText();
-            PlayerPrefs.SetFloat("numScore", numScore);
+            PlayerPrefs.SetInt("numScore", numScore);
             PlayerPrefs.SetFloat("numprogress", numprogress);
         }
 
