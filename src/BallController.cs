@@ -176,7 +176,7 @@ public class BallController : MonoBehaviour
 
             // The effect spawns where the diamond was and is removed after 4 seconds. The diamond
             // itself goes at once.
-            GameObject GO = Instantiate(Particle, col.gameObject.transform.position, Quaternion.identity) as GameObject;
+            GameObject GO = Instantiate(Particle, col.gameObject.transform.position, Quaternion.identity);
             Destroy(col.gameObject);
             Destroy(GO, 4);
         }

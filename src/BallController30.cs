@@ -96,7 +96,7 @@ public class BallController30 : MonoBehaviour
         {
 
             // The effect is removed after 4 seconds. The diamond is destroyed at once.
-            GameObject GO = Instantiate(Particle, col.gameObject.transform.position, Quaternion.identity) as GameObject;
+            GameObject GO = Instantiate(Particle, col.gameObject.transform.position, Quaternion.identity);
               Destroy(col.gameObject);
             Destroy(GO, 4);
 
